@@ -75,11 +75,11 @@ namespace NameDropper.Classes {
                                 newname = files[i].NewFilename;
                                 break;
                             case RenameConflictResolution.RenameExisting:
-                                string anewname = GetNextFileSequence(files[i].OriginalFilename);
+                                string anewname = GetNextFileSequence(files[conflictedFileIndex].OriginalFilename);
                                 // The file is moved aside before its entry is updated, so later
                                 // entries compare against the moved name.
-                                File.Move(files[i].OriginalFilename, anewname);
-                                files[i].OriginalFilename = anewname;
+                                File.Move(files[conflictedFileIndex].OriginalFilename, anewname);
+                                files[conflictedFileIndex].OriginalFilename = anewname;
                                 break;
                         }
                     }
@@ -97,8 +97,8 @@ namespace NameDropper.Classes {
                             newname = files[i].NewFilename;
                             break;
                         case RenameConflictResolution.RenameExisting:
-                            string childnewname = GetNextFileSequence(files[i].OriginalFilename);
-                            File.Move(files[i].OriginalFilename, childnewname);
+                            string childnewname = GetNextFileSequence(newname);
+                            File.Move(newname, childnewname);
                             break;
                     }
                 }

@@ -62,10 +62,14 @@ namespace NameDropper {
         }
 
         /// <summary>
-        /// Adds one item per dropped file or folder; a folder's item shows the folder image.
+        /// Adds one item per dropped file or folder not listed yet; a folder's item shows the
+        /// folder image.
         /// </summary>
         internal void AddPaths(string[] paths) {
             foreach (string path in paths) {
+                if (listViewFiles.Items.Cast<ListViewItem>().Any(listed => ((FilesListviewItemTagWrapper)listed.Tag).FullPath == path)) {
+                    continue;
+                }
                 FilesListviewItemTagWrapper tag = new FilesListviewItemTagWrapper(path);
                 tag.IsFile = File.Exists(path);
                 ListViewItem item = new ListViewItem(Path.GetFileName(path));

@@ -17,6 +17,8 @@ namespace NameDropper.Tests {
             ApplicationInfo.Instance.Preferences = new StoredSettings { DropRenamingPattern = "pic_{0}_{1}" };
             using (MainForm form = new MainForm()) {
                 form.AddPaths(new[] { "a.txt", "sub", "b.txt" }.Select(n => Path.Combine(folder, n)).ToArray());
+                // a.txt dropped again stays one item.
+                form.AddPaths(new[] { Path.Combine(folder, "a.txt") });
                 form.Show();
                 form.buttonRename.PerformClick();
 

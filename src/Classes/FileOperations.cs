@@ -36,7 +36,7 @@ namespace NameDropper.Classes {
                 // ex: file A to be renamed to 'Hello World.txt'
                 //     and file B's current name is 'Hello World.txt' 
                 //     and file B is to be renamed to something else
-                bool InvolveInATrianglarDeadlock = files.Values.ToList().Exists(delegate(FileRenameArgs s) {
+                bool InvolveInATriangularDeadlock = files.Values.ToList().Exists(delegate(FileRenameArgs s) {
                     // True when another entry currently holds this target name and is itself due
                     // to move to a different name.
                     return (s.OriginalFilename.Equals(newname) && s.NewFilename.Equals(newname) == false);
@@ -62,7 +62,7 @@ namespace NameDropper.Classes {
                 if (File.Exists(newname)) {
                     // Reached only when the target already exists on disk and its holder is itself
                     // scheduled to be renamed.
-                    if (InvolveInATrianglarDeadlock) {
+                    if (InvolveInATriangularDeadlock) {
                         switch (renameConflictResolution) {
                             case RenameConflictResolution.Skip:
                                 // An empty name stops the move in the final step below.
@@ -87,7 +87,7 @@ namespace NameDropper.Classes {
 
                 // this renaming generated a target name that belongs to a file
                 // which is not scheduled to be renamed to something else.
-                if (File.Exists(newname) && !InvolveInATrianglarDeadlock) {
+                if (File.Exists(newname) && !InvolveInATriangularDeadlock) {
                     switch (renameConflictResolution) {
                         case RenameConflictResolution.Skip:
                             newname = string.Empty;

@@ -97,8 +97,7 @@ namespace NameDropper.Classes {
                             newname = files[i].NewFilename;
                             break;
                         case RenameConflictResolution.RenameExisting:
-                            string childnewname = GetNextFileSequence(newname);
-                            File.Move(newname, childnewname);
+                            File.Move(newname, GetNextFileSequence(newname));
                             break;
                     }
                 }
